@@ -46,8 +46,7 @@ public static class AdsManager
 	}
 
 	/// <summary>
-	/// Returns false and shows nothing when no video is loaded. Nothing here resets
-	/// rewardedVideoShown once it is true.
+	/// Returns false and shows nothing when no video is loaded.
 	/// </summary>
 	public static bool ShowRewardedVideo()
 	{
@@ -61,6 +60,7 @@ public static class AdsManager
 		}
 		else
 		{
+			rewardedVideoShown = false;
 			return false;
 		}
 

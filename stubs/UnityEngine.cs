@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine: AdsManager uses only its namespace.
+namespace UnityEngine
+{
+}
